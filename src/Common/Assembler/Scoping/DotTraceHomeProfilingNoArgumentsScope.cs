@@ -1,0 +1,25 @@
+using Armature;
+using Armature.Core;
+using JetBrains.Annotations;
+using JetBrains.Application.Components;
+using JetBrains.Lifetimes;
+using JetBrains.Profiler.Configuration;
+using JetBrains.Profiler.Home.Presentation.Assembler.Scoping;
+
+namespace JetBrains.dotTrace.Home.GUI.WPF.Assembler.Scoping
+{
+	public class DotTraceHomeProfilingNoArgumentsScope : DotTraceHomeScopeBase
+	{
+		public DotTraceHomeProfilingNoArgumentsScope(
+			Lifetime lifetime,
+			[NotNull] IComponentContainer shell,
+			[NotNull] ProfileConfiguration profileConfiguration
+		) : base(
+			lifetime,
+			shell
+		)
+		{
+			Builder.Treat<IProfileItemScope>().AsInstance(new DotTraceProfileNoArgumentsScope(lifetime, Builder, shell, profileConfiguration));
+		}
+	}
+}
