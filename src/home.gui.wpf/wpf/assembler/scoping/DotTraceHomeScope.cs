@@ -5,7 +5,6 @@ using JetBrains.dotTrace.Home.Presentation.Models.EntryPoint;
 using JetBrains.dotTrace.Home.Presentation.Services;
 using JetBrains.dotTrace.Home.Presentation.ViewModels;
 using JetBrains.Lifetimes;
-using JetBrains.Profiler.Editor.Properties;
 using JetBrains.Profiler.Home.GUI.WPF.Services;
 using JetBrains.Profiler.Home.Presentation.Assembler.Scoping;
 using JetBrains.Profiler.Home.Presentation.Common.Controls.Dialogs;

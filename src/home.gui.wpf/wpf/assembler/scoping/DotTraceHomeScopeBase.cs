@@ -12,7 +12,6 @@ using JetBrains.Lifetimes;
 using JetBrains.Profiler.Editor.Windows.ViewModel.Impl;
 using JetBrains.Profiler.Editor.Windows.ViewModel.Interface;
 using JetBrains.Profiler.Home.GUI.WPF.Services;
-using JetBrains.Profiler.Home.Presentation;
 using JetBrains.Profiler.Home.Presentation.Assembler.Scoping;
 using JetBrains.Profiler.Home.Presentation.Common.Controls.Dialogs;
 using JetBrains.Profiler.Home.Presentation.Services;

@@ -1,0 +1,6 @@
+namespace JetBrains.dotTrace.Home.Presentation.FUS
+{
+  public interface IDotTraceHomeUsagesCollector
+  {
+  }
+}

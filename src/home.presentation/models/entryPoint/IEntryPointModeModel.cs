@@ -1,0 +1,6 @@
+namespace JetBrains.dotTrace.Home.Presentation.Models.EntryPoint
+{
+  public interface IEntryPointModeModel
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace JetBrains.dotTrace.Home.Presentation.Models.ProfilingTypes
+{
+  public class ProfileType
+  {
+  }
+}

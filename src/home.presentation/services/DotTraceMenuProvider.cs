@@ -1,0 +1,8 @@
+using JetBrains.Profiler.Home.Presentation.Services;
+
+namespace JetBrains.dotTrace.Home.Presentation.Services
+{
+  public class DotTraceMenuProvider : IMenuProvider
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace JetBrains.dotTrace.Home.Presentation.ViewModels
+{
+  public class DotTraceSettingsVm
+  {
+  }
+}
